@@ -1,0 +1,52 @@
+using UnityEngine;
+
+public class GameContext : MonoBehaviour {
+
+	public static GameContext gameContext;
+	public GameObject[] prefabs;
+	// Use this for initialization
+	void Awake () {
+
+		// -1 equals SleepTimeout.NeverSleep, so the screen never dims during play.
+		Screen.sleepTimeout = -1;
+		// A second copy destroys itself before any setup runs, so services and managers are
+		// registered only once.
+		if (gameContext) {
+			Destroy (this.gameObject);
+			return;
+		} else {
+			gameContext = this;
+		}
+
+		GameManager.SetPackage ("com.zalvozo.race.drift.fun");
+		GameInterface gameInterface = new GameInterfaceImp ();
+		gameInterface.SetInterface (gameInterface);
+
+		// 创建管理器
+		if (CarManager.Instance == null) {
+			new CarManager (gameContext.prefabs.Length);
+		}
+
+		if (PlayerManager.Instance == null) {
+			new PlayerManager ();
+		}
+
+		if (SetManager.Instance == null) {
+			new SetManager ();
+		}
+
+		if (MapManager.Instance == null) {
+			new MapManager ();
+		}
+
+		if (GameMgr.Instance == null) {
+			new GameMgr ();
+		}
+
+		if (ResManager.Instance == null) {
+			new ResManager ();
+		}
+
+		Time.timeScale = 1;
+	}
+}
