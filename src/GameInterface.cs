@@ -1,0 +1,7 @@
+public abstract class GameInterface {
+	public static GameInterface Instance;
+
+	public void SetInterface (GameInterface gameInterface) {
+		Instance = gameInterface;
+	}
+}

@@ -1,0 +1,2 @@
+public class PlayerManager : Manager<PlayerManager> {
+}

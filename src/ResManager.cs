@@ -1,0 +1,2 @@
+public class ResManager : Manager<ResManager> {
+}
