@@ -7,8 +7,7 @@ public class GameContext : MonoBehaviour {
 	// Use this for initialization
 	void Awake () {
 
-		// -1 equals SleepTimeout.NeverSleep, so the screen never dims during play.
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// A second copy destroys itself before any setup runs, so services and managers are
 		// registered only once.
 		if (gameContext) {

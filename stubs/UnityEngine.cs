@@ -38,6 +38,7 @@ namespace UnityEngine {
 	public class RectTransform : Transform { }
 	public class HideInInspector : System.Attribute { }
 	public static class Screen { public static int sleepTimeout; }
+	public static class SleepTimeout { public const int NeverSleep = -1; }
 	public static class Time { public static float timeScale; }
 }
 
